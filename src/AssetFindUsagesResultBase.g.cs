@@ -25,4 +25,11 @@ namespace JetBrains.Rider.Model.Unity.BackendUnity
     
     public static JetBrains.Rd.CtxWriteDelegate<AssetFindUsagesResultBase> Write = JetBrains.Rd.Impl.Polymorphic<AssetFindUsagesResultBase>.Write;
   }
+  
+  public sealed class AssetFindUsagesResultBase_Unknown : AssetFindUsagesResultBase
+  {
+    public AssetFindUsagesResultBase_Unknown(bool expandInTreeView, string filePath, string fileName, string extension) : base(expandInTreeView, filePath, fileName, extension) {}
+    
+    public static new JetBrains.Rd.CtxReadDelegate<AssetFindUsagesResultBase_Unknown> Read = (ctx, reader) => new AssetFindUsagesResultBase_Unknown(reader.ReadBoolean(), reader.ReadString(), reader.ReadString(), reader.ReadString());
+  }
 }
